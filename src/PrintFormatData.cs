@@ -74,12 +74,12 @@ namespace CyveVel
                     // shifted to match.
                     return "LAB\t18\t2 Line Sum\t3\t54\t62\tزمان:\t- - - - - - - - - - - - - - - - - - - - - - - - - - -\tنام کالا\tکدکالا\tفی\tوزن/تعداد\tقیمت\tتعداد کالا:\tمبلغ قابل پرداخت:\tنقد:\tتخفیف:\tمانده:\tاصلی:\tتوازن:\tکارت:\tآیتم حق \t1\t                 \t\t\t\tشماره فاکتور:\t\t\t\t\t\t\t\t\t\t\t\t\r\nLAS\t0\t2\t1\t0\t1\t0\t0\t2\t0\t2\t432\t34\t\r\nLAS\t1\t2\t2\t0\t1\t0\t5\t2\t0\t37\t84\t34\t\r\nLAS\t2\t2\t26\t0\t1\t0\t6\t2\t86\t37\t150\t34\t\r\nLAS\t3\t3\t20\t0\t1\t0\t5\t2\t237\t37\t162\t34\t\r\nLAS\t4\t2\t4\t0\t1\t0\t5\t2\t3\t72\t130\t34\t\r\nLAS\t5\t2\t3\t0\t1\t0\t0\t2\t138\t72\t152\t34\t\r\nLAS\t6\t3\t0\t0\t1\t0\t6\t2\t295\t72\t103\t34\t\r\nLAS\t7\t5\t0\t0\t1\t0\t0\t0\t194\t107\t200\t50\t\r\nLAS\t8\t3\t1\t0\t1\t0\t5\t0\t0\t107\t432\t16\t\r\nLAS\t9\t3\t2\t0\t1\t0\t5\t2\t138\t123\t136\t34\t\r\nLAS\t10\t3\t6\t0\t1\t0\t5\t2\t9\t158\t102\t34\t\r\nLAS\t11\t3\t5\t0\t1\t0\t5\t2\t137\t158\t137\t34\t\r\nLAS\t12\t3\t4\t0\t1\t0\t5\t2\t292\t159\t94\t34\t\r\nLAS\t13\t3\t1\t0\t1\t0\t5\t0\t0\t193\t432\t15\t\r\nLAS\t14\t5\t0\t0\t1\t0\t0\t0\t194\t208\t200\t50\t\r\nLAS\t15\t1\t0\t0\t1\t0\t5\t2\t0\t209\t432\t34\t\r\nLAS\t16\t1\t0\t26\t1\t0\t5\t2\t6\t243\t105\t32\t\r\nLAS\t17\t1\t0\t1\t1\t0\t5\t2\t138\t244\t131\t32\t\r\nLAS\t18\t1\t0\t4\t1\t0\t5\t2\t291\t244\t94\t32\t\r\nLAS\t19\t3\t1\t0\t1\t0\t5\t0\t0\t277\t432\t18\t\r\nLAS\t20\t5\t0\t0\t1\t0\t0\t0\t194\t295\t200\t50\t\r\nLAS\t21\t0\t0\t0\t1\t0\t5\t0\t0\t297\t431\t82\t\r\nLAS\t22\t2\t27\t0\t1\t0\t5\t5\t4\t382\t173\t68\t\r\nLAS\t23\t3\t8\t0\t1\t0\t5\t5\t193\t382\t200\t68\t\r\nLAS\t24\t2\t0\t0\t1\t0\t5\t2\t0\t453\t432\t34\t\r\nLAE";
 
-                case PrintFormat.HyperStarShort:
+                case PrintFormat.LannoBexShort:
                     // Layout 19 keeps the receipt caption list but replaces some captions with
                     // literal values such as "2" and "250000". It has only nine LAS lines, 0 to 8.
                     return "LAB\t19\tHyperStarShort\t1\t54\t39\t- - - - - - - - - - - - - - - - - - - - - - - - - - -\t- - - - - - - - - - - - - - - - - - - - - - - - - - -\tنام کالا\tکدکالا\tفی\t2\tقیمت\tتعداد کالا:\t250000\tنقد:\tتخفیف:\tمانده:\tاصلی:\tتوازن:\tکارت:\tآیتم حق \t1\t                 \t\t\t\tشماره فاکتور:\t\t\t\t\t\t\t\t\t\t\t\t\r\nLAS\t0\t1\t0\t0\t1\t0\t0\t4\t4\t19\t343\t27\t\r\nLAS\t1\t1\t0\t15\t9\t0\t0\t1\t304\t84\t64\t25\t\r\nLAS\t2\t2\t3\t0\t1\t0\t0\t1\t84\t84\t64\t25\t\r\nLAS\t3\t1\t0\t1\t1\t0\t0\t5\t346\t169\t52\t23\t\r\nLAS\t4\t0\t0\t0\t1\t0\t0\t0\t0\t187\t227\t120\t\r\nLAS\t5\t2\t27\t0\t14\t0\t5\t5\t300\t245\t52\t23\t\r\nLAS\t6\t1\t0\t4\t14\t0\t0\t5\t238\t169\t52\t23\t\r\nLAS\t7\t1\t0\t6\t1\t0\t7\t1\t24\t149\t200\t35\t\r\nLAS\t8\t2\t4\t0\t1\t0\t0\t1\t349\t17\t64\t31\t\r\nLAE";
 
-                case PrintFormat.HyperStarLong:
+                case PrintFormat.LannoBexLong:
                     // Layout 20 has an empty caption list. Every caption slot before the "1" is a
                     // bare tab, so the tab count must still match the other headers.
                     return "LAB\t20\tHayperStarLong\t1\t54\t85\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t1\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\t\r\nLAS\t0\t1\t0\t0\t1\t0\t5\t4\t34\t133\t355\t50\t\r\nLAS\t1\t1\t0\t15\t9\t0\t0\t1\t307\t224\t78\t35\t\r\nLAS\t2\t2\t3\t0\t1\t0\t4\t1\t90\t224\t78\t35\t\r\nLAS\t3\t1\t0\t1\t1\t0\t0\t5\t350\t295\t59\t35\t\r\nLAS\t4\t1\t0\t4\t14\t0\t0\t5\t247\t293\t54\t35\t\r\nLAS\t5\t2\t27\t0\t14\t0\t0\t5\t327\t364\t78\t35\t\r\nLAS\t6\t0\t0\t0\t1\t0\t0\t0\t15\t337\t204\t102\t\r\nLAS\t7\t1\t0\t6\t1\t0\t4\t1\t32\t302\t153\t32\t\r\nLAS\t8\t2\t4\t0\t1\t0\t6\t1\t242\t11\t150\t34\t\r\nLAE";
@@ -119,9 +119,9 @@ namespace CyveVel
                     return 17;
                 case PrintFormat.ReceiptwithSumBarcodeAnd2LineName:
                     return 18;
-                case PrintFormat.HyperStarShort:
+                case PrintFormat.LannoBexShort:
                     return 19;
-                case PrintFormat.HyperStarLong:
+                case PrintFormat.LannoBexLong:
                     return 20;
             }
         }
