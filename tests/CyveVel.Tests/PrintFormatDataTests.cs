@@ -63,5 +63,12 @@ namespace CyveVel.Tests
                     Assert.Matches($@"^LAS\t{i - 1}(\t-?\d+){{11}}\t$", lines[i]);
             }
         }
+
+        [Fact]
+        public void EveryHeaderHasTheSameNumberOfFields()
+        {
+            var counts = Layouts().Select(t => t.Substring(0, t.IndexOf("\r\n")).Split('\t').Length);
+            Assert.Single(counts.Distinct());
+        }
     }
 }
