@@ -65,6 +65,18 @@ namespace CyveVel.Tests
         }
 
         [Fact]
+        public void SumLabelMoreItemsRowsAreSpaced18ApartInEachColumn()
+        {
+            var fields = PrintFormatData.GetPrintFormatLSG(PrintFormat.SumLabelMoreItems).Split("\r\n")
+                .Select(l => l.Split('\t')).Where(f => f[0] == "LAS" && f[2] == "1").ToArray();
+            foreach (var column in fields.GroupBy(f => f[9]))
+            {
+                int[] ys = column.Select(f => int.Parse(f[10])).ToArray();
+                Assert.All(ys.Skip(1).Zip(ys), pair => Assert.Equal(18, pair.First - pair.Second));
+            }
+        }
+
+        [Fact]
         public void EveryHeaderHasTheSameNumberOfFields()
         {
             var counts = Layouts().Select(t => t.Substring(0, t.IndexOf("\r\n")).Split('\t').Length);
