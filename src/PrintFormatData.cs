@@ -11,7 +11,7 @@ namespace CyveVel
         /// Returns the full layout definition for the LSG model as one string. It has one LAB
         /// header line, then LAS field lines numbered from 0 upward, each ending in "\t\r\n", and a
         /// closing "LAE". The LAB line holds the layout number, a display name, three more numbers
-        /// and then the caption texts, all separated by tabs. Each LAS line holds thirteen numbers,
+        /// and then the caption texts, all separated by tabs. Each LAS line holds twelve numbers,
         /// the last four of which read as x, y, width and height on the layout. An edit must keep
         /// the tab count and the CRLF endings intact, because the values are read by position.
         /// </summary>
