@@ -14,7 +14,7 @@ namespace CyveVel
         //-------------------------------------------------
         internal string GetDefaultSpec()
         {
-            string _Result = "DWL\tTMS\t" +
+            return "DWL\tTMS\t" +
                             "\r\nTMS\t0\t1\t" +
                             "\r\nTMS\t1\t1\t" +
                             "\r\nTMS\t2\t20\t" +
@@ -511,8 +511,6 @@ namespace CyveVel
                             "\r\nTMS\t498\t0\t" +
                             "\r\nTMS\t499\t1522729470\t" +
                             "\r\n";
-
-            return _Result;
         }
         internal string GetSpecDesc(int SpecNo)
         {
