@@ -92,9 +92,9 @@ namespace CyveVel
         /// gives 10 and its string starts "LAB\t10". If one changes without the other, the number
         /// and the definition disagree.
         /// </summary>
-        public static int GetPrintFormatNumberLSG(PrintFormat number)
+        public static int GetPrintFormatNumberLSG(PrintFormat format)
         {
-            switch (number)
+            switch (format)
             {
                 // Zero marks a value with no LSG layout. GetPrintFormatLSG returns "Unknown
                 // PrintFormat" for exactly the same values, so callers can test either result.
@@ -167,9 +167,9 @@ namespace CyveVel
         /// ReceiptwithOfflineBarcodeAnd1LineName is 15 on LSG but 10 on TSG. Keep this in step with
         /// the LAB line of GetPrintFormatTSG.
         /// </summary>
-        public static int GetPrintFormatNumberTSG(PrintFormat number)
+        public static int GetPrintFormatNumberTSG(PrintFormat format)
         {
-            switch (number)
+            switch (format)
             {
                 // Zero marks a value with no TSG layout. GetPrintFormatTSG returns its "Unknown
                 // PrintFormat" text for exactly the same values.
